@@ -75,13 +75,14 @@ namespace ConnectedPro.Common.RENBELIX.Objects.Tests
                 serializer.WriteObject(writer, e);
             }
 
-            Assert.Contains("xmlns=\"ConnectedPro.Common.RENBELIX.Objects\"", xml.ToString());
+            string text = xml.ToString();
+            Assert.Contains("xmlns=\"ConnectedPro.Common.RENBELIX.Objects\"", text);
             foreach (PropertyInfo member in e.GetType().GetProperties().Where(p => p.PropertyType.IsEnum))
             {
-                Assert.Contains(">" + member.GetValue(e) + "<", xml.ToString());
+                Assert.Contains(">" + member.GetValue(e) + "<", text);
             }
 
-            using (XmlReader reader = XmlReader.Create(new StringReader(xml.ToString())))
+            using (XmlReader reader = XmlReader.Create(new StringReader(text)))
             {
                 AssertSameFields(e, serializer.ReadObject(reader));
             }
