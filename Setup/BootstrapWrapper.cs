@@ -63,7 +63,6 @@ class BootstrapWrapper
                 }
                 else
                 {
-                    String transform = Path.GetFullPath(CurrentCultureInfo.Name + "\\") + inputArg.Substring(0, inputArg.IndexOf('.')) + ".mst";
                     // Unlisted languages install with the package's default language and no
                     // transform.
                     bstrap.StartInfo.Arguments = "/i \"" + Path.GetFullPath(inputArg) + "\"";
